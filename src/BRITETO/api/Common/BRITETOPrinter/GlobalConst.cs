@@ -94,8 +94,7 @@ namespace BRITETO.Printer
         public static string R42_ParameterSetting = "KM-200,ELP-188SS,R42,HD2000,HY3000,";
 
         //22.12.31-判断是是否LPG4-系列设备-存在其他类型参数设置-无线连接设置超链接，参数识别逻辑调整
-        public static string LPG4_ParameterSetting = "JT888,G42,DK888,DK888Pro,DK800,DK800Pro,SK888,SK888Plus,SK800,S2,京麦S2,G42D,LPG4,HT100,HY880,Q56C,KM-118,ELP-168ES," +
-                                                     "";
+        public static string LPG4_ParameterSetting = "JT888,G42,DK888,DK888Pro,DK800,DK800Pro,SK888,SK888Plus,SK800,S2,京麦S2,G42D,LPG4,HT100,HY880,Q56C,KM-118,ELP-168ES,";
 
         //22.12.31-超链接可以识别出打印速度的LPG4系的所有设备类型-无线连接设置超链接，参数识别逻辑调整
         public static string LPG4_ParameterSetting_PrintSpeed = "JT888,G42,DK888,DK888Pro,DK800,DK800Pro,SK888,SK888Plus,SK800,S2,京麦S2,G42D,LPG4,HT100,HY880,Q56C,KM-118,ELP-168ES,";
