@@ -167,7 +167,7 @@ namespace BRITETO.Printer
         //22.12.31-R42\KM200判断-无线连接设置超链接，参数识别逻辑调整
         public static string R42_KM200_Serial = "KM-200,ELP-188SS,";
 
-        //23.2.7-问题6267-【HKA57】助手-单据编辑-批次打印-勾选预设自动返回打印机配置信息和打印机状态信息->连续打印遇到黑标,打印机未返回配置信息和打印机状态信息-IcAutoReturnStatus
+        //23.2.7-问题6267-【HKA57】助手-单据编辑-批次打印-勾选预设自动返回打印机配置信息和打印机状态信息->连续打印遇到黑标,打印机未返回配置信息和打印机状态信息-IsAutoReturnStatus
         public static string NIsAutoReturnStatus = "MAX 58,PPTII-A(ETH),PPTII-A(LPT),PPTII-A(COM),PPTII-A,PICCO,LPQ58,HY58,LPQ80,HY80,LP58B,SMP-M250,SM-L200,SM-L300,SM-L204,MPT58-LV,SMP-L258,SMP-L380,HKA57,MPD2,SMP-M240,SMP-M240L,MPT-II,MPTII-LV,";
 
         //23.5.4-获取/选择打印机列表时，检查是否可连接（助手和技术服务工具条码返回方式以串口连接指令为准）
